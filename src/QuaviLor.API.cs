@@ -11,10 +11,10 @@ using System;
       // Builds a new array on every call, so changing it leaves the collected failures untouched.
       get 
       {
-        Exception[] ex_AL = new Exception[alExceptions.Count ];
+        Exception[] copy = new Exception[alExceptions.Count ];
         for (int i = 0; i < alExceptions.Count; i++)
-          ex_AL[i] = (Exception)alExceptions[i];
-        return ex_AL;
+          copy[i] = (Exception)alExceptions[i];
+        return copy;
       } 
     } 
 
