@@ -43,6 +43,6 @@ using System;
   public interface ISerializableObject2
   {
     byte[] SerializeData();
-    void DeserializeData(FileStream ms, int nBuild, int nRev);
+    void DeserializeData(FileStream fs, int nBuild, int nRev);
   }
 }
